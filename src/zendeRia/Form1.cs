@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.IO;
 using System.IO.Compression;
 using System.Windows.Forms;
 
@@ -7,6 +8,28 @@ namespace zendeRia
 {
     public partial class Form1 : Form
     {
+        /// <summary>
+        /// Shows the puzzle file at path: nine lines of nine digits, 0 for an empty cell.
+        /// </summary>
+        public unsafe Form1(string path)
+        {
+            InitializeComponent();
+            string[] lines = File.ReadAllLines(path);
+            int[] ranNum = new int[9 * 36];
+            for (int i = 0; i < 9 * 36; i++)
+            {
+                if (i % 36 < 9)
+                {
+                    ranNum[i] = lines[i / 36][i % 36] - '0';
+                }
+                Module1.dispOp[i] = (byte)(ranNum[i] != 0 ? 1 : 0);
+            }
+            fixed (int* p = ranNum)
+            {
+                dispPlaceNum(p);
+            }
+        }
+
         //色付け　他の関数から呼び出されるようにクラス化
         private unsafe void dispPlaceNum(int* ranNum)
         {
