@@ -67,6 +67,7 @@ internal partial class Module1
         *px = BitConverter.Int64BitsToDouble(bits & ~mask);
         return -1;
     }
+
     /// <summary>
     /// The long-double entry points forward to the double routines, so both share one precision.
     /// </summary>

@@ -23,13 +23,14 @@ namespace zendeRia
         private void InitializeComponent()
         {
             SuspendLayout();
+            var font = new Font(FontFamily.GenericSansSerif, 18F);
             // Rows A..I run top to bottom and columns 1..9 left to right; each cell is the field of its name.
             for (int i = 0; i < 81; i++)
             {
                 var cell = new TextBox
                 {
                     Name = $"{(char)('A' + i / 9)}{i % 9 + 1}",
-                    Font = new Font(FontFamily.GenericSansSerif, 18F),
+                    Font = font,
                     Location = new Point(8 + i % 9 * 44, 8 + i / 9 * 44),
                     MaxLength = 1,
                     Size = new Size(40, 40),

@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.IO;
-using System.Windows.Forms;
 using Xunit;
 
 namespace zendeRia.Tests
