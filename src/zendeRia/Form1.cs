@@ -70,9 +70,7 @@ namespace zendeRia
             if (0 != ranNum[1])
             {
                 A2.Text = ranNum[1].ToString();
-                // Later cells cast the dispOp element to int before the comparison, while the
-                // first cell compares it directly. In both forms the test is "not zero".
-                if ((int)Module1.dispOp[1] != 0)
+                if (Module1.dispOp[1] != 0)
                 {
                     A2.BackColor = Color.BlanchedAlmond;
                     A2.Enabled = false;
@@ -86,7 +84,7 @@ namespace zendeRia
             if (0 != ranNum[2])
             {
                 A3.Text = ranNum[2].ToString();
-                if ((int)Module1.dispOp[2] != 0)
+                if (Module1.dispOp[2] != 0)
                 {
                     A3.BackColor = Color.BlanchedAlmond;
                     A3.Enabled = false;
@@ -100,7 +98,7 @@ namespace zendeRia
             if (0 != ranNum[3])
             {
                 A4.Text = ranNum[3].ToString();
-                if ((int)Module1.dispOp[3] != 0)
+                if (Module1.dispOp[3] != 0)
                 {
                     A4.BackColor = Color.BlanchedAlmond;
                     A4.Enabled = false;
@@ -114,7 +112,7 @@ namespace zendeRia
             if (0 != ranNum[4])
             {
                 A5.Text = ranNum[4].ToString();
-                if ((int)Module1.dispOp[4] != 0)
+                if (Module1.dispOp[4] != 0)
                 {
                     A5.BackColor = Color.BlanchedAlmond;
                     A5.Enabled = false;
@@ -128,7 +126,7 @@ namespace zendeRia
             if (0 != ranNum[5])
             {
                 A6.Text = ranNum[5].ToString();
-                if ((int)Module1.dispOp[5] != 0)
+                if (Module1.dispOp[5] != 0)
                 {
                     A6.BackColor = Color.BlanchedAlmond;
                     A6.Enabled = false;
@@ -142,7 +140,7 @@ namespace zendeRia
             if (0 != ranNum[6])
             {
                 A7.Text = ranNum[6].ToString();
-                if ((int)Module1.dispOp[6] != 0)
+                if (Module1.dispOp[6] != 0)
                 {
                     A7.BackColor = Color.BlanchedAlmond;
                     A7.Enabled = false;
@@ -156,7 +154,7 @@ namespace zendeRia
             if (0 != ranNum[7])
             {
                 A8.Text = ranNum[7].ToString();
-                if ((int)Module1.dispOp[7] != 0)
+                if (Module1.dispOp[7] != 0)
                 {
                     A8.BackColor = Color.BlanchedAlmond;
                     A8.Enabled = false;
@@ -170,7 +168,7 @@ namespace zendeRia
             if (0 != ranNum[8])
             {
                 A9.Text = ranNum[8].ToString();
-                if ((int)Module1.dispOp[8] != 0)
+                if (Module1.dispOp[8] != 0)
                 {
                     A9.BackColor = Color.BlanchedAlmond;
                     A9.Enabled = false;
@@ -186,7 +184,7 @@ namespace zendeRia
             if (0 != ranNum[36])
             {
                 B1.Text = ranNum[36].ToString();
-                if ((int)Module1.dispOp[36] != 0)
+                if (Module1.dispOp[36] != 0)
                 {
                     B1.BackColor = Color.BlanchedAlmond;
                     B1.Enabled = false;
@@ -200,7 +198,7 @@ namespace zendeRia
             if (0 != ranNum[37])
             {
                 B2.Text = ranNum[37].ToString();
-                if ((int)Module1.dispOp[37] != 0)
+                if (Module1.dispOp[37] != 0)
                 {
                     B2.BackColor = Color.BlanchedAlmond;
                     B2.Enabled = false;
@@ -214,7 +212,7 @@ namespace zendeRia
             if (0 != ranNum[38])
             {
                 B3.Text = ranNum[38].ToString();
-                if ((int)Module1.dispOp[38] != 0)
+                if (Module1.dispOp[38] != 0)
                 {
                     B3.BackColor = Color.BlanchedAlmond;
                     B3.Enabled = false;
@@ -228,7 +226,7 @@ namespace zendeRia
             if (0 != ranNum[39])
             {
                 B4.Text = ranNum[39].ToString();
-                if ((int)Module1.dispOp[39] != 0)
+                if (Module1.dispOp[39] != 0)
                 {
                     B4.BackColor = Color.BlanchedAlmond;
                     B4.Enabled = false;
@@ -242,7 +240,7 @@ namespace zendeRia
             if (0 != ranNum[40])
             {
                 B5.Text = ranNum[40].ToString();
-                if ((int)Module1.dispOp[40] != 0)
+                if (Module1.dispOp[40] != 0)
                 {
                     B5.BackColor = Color.BlanchedAlmond;
                     B5.Enabled = false;
@@ -256,7 +254,7 @@ namespace zendeRia
             if (0 != ranNum[41])
             {
                 B6.Text = ranNum[41].ToString();
-                if ((int)Module1.dispOp[41] != 0)
+                if (Module1.dispOp[41] != 0)
                 {
                     B6.BackColor = Color.BlanchedAlmond;
                     B6.Enabled = false;
@@ -270,7 +268,7 @@ namespace zendeRia
             if (0 != ranNum[42])
             {
                 B7.Text = ranNum[42].ToString();
-                if ((int)Module1.dispOp[42] != 0)
+                if (Module1.dispOp[42] != 0)
                 {
                     B7.BackColor = Color.BlanchedAlmond;
                     B7.Enabled = false;
@@ -284,7 +282,7 @@ namespace zendeRia
             if (0 != ranNum[43])
             {
                 B8.Text = ranNum[43].ToString();
-                if ((int)Module1.dispOp[43] != 0)
+                if (Module1.dispOp[43] != 0)
                 {
                     B8.BackColor = Color.BlanchedAlmond;
                     B8.Enabled = false;
@@ -298,7 +296,7 @@ namespace zendeRia
             if (0 != ranNum[44])
             {
                 B9.Text = ranNum[44].ToString();
-                if ((int)Module1.dispOp[44] != 0)
+                if (Module1.dispOp[44] != 0)
                 {
                     B9.BackColor = Color.BlanchedAlmond;
                     B9.Enabled = false;
@@ -313,7 +311,7 @@ namespace zendeRia
             if (0 != ranNum[72])
             {
                 C1.Text = ranNum[72].ToString();
-                if ((int)Module1.dispOp[72] != 0)
+                if (Module1.dispOp[72] != 0)
                 {
                     C1.BackColor = Color.BlanchedAlmond;
                     C1.Enabled = false;
@@ -327,7 +325,7 @@ namespace zendeRia
             if (0 != ranNum[73])
             {
                 C2.Text = ranNum[73].ToString();
-                if ((int)Module1.dispOp[73] != 0)
+                if (Module1.dispOp[73] != 0)
                 {
                     C2.BackColor = Color.BlanchedAlmond;
                     C2.Enabled = false;
@@ -341,7 +339,7 @@ namespace zendeRia
             if (0 != ranNum[74])
             {
                 C3.Text = ranNum[74].ToString();
-                if ((int)Module1.dispOp[74] != 0)
+                if (Module1.dispOp[74] != 0)
                 {
                     C3.BackColor = Color.BlanchedAlmond;
                     C3.Enabled = false;
@@ -355,7 +353,7 @@ namespace zendeRia
             if (0 != ranNum[75])
             {
                 C4.Text = ranNum[75].ToString();
-                if ((int)Module1.dispOp[75] != 0)
+                if (Module1.dispOp[75] != 0)
                 {
                     C4.BackColor = Color.BlanchedAlmond;
                     C4.Enabled = false;
@@ -369,7 +367,7 @@ namespace zendeRia
             if (0 != ranNum[76])
             {
                 C5.Text = ranNum[76].ToString();
-                if ((int)Module1.dispOp[76] != 0)
+                if (Module1.dispOp[76] != 0)
                 {
                     C5.BackColor = Color.BlanchedAlmond;
                     C5.Enabled = false;
@@ -383,7 +381,7 @@ namespace zendeRia
             if (0 != ranNum[77])
             {
                 C6.Text = ranNum[77].ToString();
-                if ((int)Module1.dispOp[77] != 0)
+                if (Module1.dispOp[77] != 0)
                 {
                     C6.BackColor = Color.BlanchedAlmond;
                     C6.Enabled = false;
@@ -397,7 +395,7 @@ namespace zendeRia
             if (0 != ranNum[78])
             {
                 C7.Text = ranNum[78].ToString();
-                if ((int)Module1.dispOp[78] != 0)
+                if (Module1.dispOp[78] != 0)
                 {
                     C7.BackColor = Color.BlanchedAlmond;
                     C7.Enabled = false;
@@ -411,7 +409,7 @@ namespace zendeRia
             if (0 != ranNum[79])
             {
                 C8.Text = ranNum[79].ToString();
-                if ((int)Module1.dispOp[79] != 0)
+                if (Module1.dispOp[79] != 0)
                 {
                     C8.BackColor = Color.BlanchedAlmond;
                     C8.Enabled = false;
@@ -425,7 +423,7 @@ namespace zendeRia
             if (0 != ranNum[80])
             {
                 C9.Text = ranNum[80].ToString();
-                if ((int)Module1.dispOp[80] != 0)
+                if (Module1.dispOp[80] != 0)
                 {
                     C9.BackColor = Color.BlanchedAlmond;
                     C9.Enabled = false;
@@ -440,7 +438,7 @@ namespace zendeRia
             if (0 != ranNum[108])
             {
                 D1.Text = ranNum[108].ToString();
-                if ((int)Module1.dispOp[108] != 0)
+                if (Module1.dispOp[108] != 0)
                 {
                     D1.BackColor = Color.BlanchedAlmond;
                     D1.Enabled = false;
@@ -454,7 +452,7 @@ namespace zendeRia
             if (0 != ranNum[109])
             {
                 D2.Text = ranNum[109].ToString();
-                if ((int)Module1.dispOp[109] != 0)
+                if (Module1.dispOp[109] != 0)
                 {
                     D2.BackColor = Color.BlanchedAlmond;
                     D2.Enabled = false;
@@ -468,7 +466,7 @@ namespace zendeRia
             if (0 != ranNum[110])
             {
                 D3.Text = ranNum[110].ToString();
-                if ((int)Module1.dispOp[110] != 0)
+                if (Module1.dispOp[110] != 0)
                 {
                     D3.BackColor = Color.BlanchedAlmond;
                     D3.Enabled = false;
@@ -482,7 +480,7 @@ namespace zendeRia
             if (0 != ranNum[111])
             {
                 D4.Text = ranNum[111].ToString();
-                if ((int)Module1.dispOp[111] != 0)
+                if (Module1.dispOp[111] != 0)
                 {
                     D4.BackColor = Color.BlanchedAlmond;
                     D4.Enabled = false;
@@ -496,7 +494,7 @@ namespace zendeRia
             if (0 != ranNum[112])
             {
                 D5.Text = ranNum[112].ToString();
-                if ((int)Module1.dispOp[112] != 0)
+                if (Module1.dispOp[112] != 0)
                 {
                     D5.BackColor = Color.BlanchedAlmond;
                     D5.Enabled = false;
@@ -510,7 +508,7 @@ namespace zendeRia
             if (0 != ranNum[113])
             {
                 D6.Text = ranNum[113].ToString();
-                if ((int)Module1.dispOp[113] != 0)
+                if (Module1.dispOp[113] != 0)
                 {
                     D6.BackColor = Color.BlanchedAlmond;
                     D6.Enabled = false;
@@ -524,7 +522,7 @@ namespace zendeRia
             if (0 != ranNum[114])
             {
                 D7.Text = ranNum[114].ToString();
-                if ((int)Module1.dispOp[114] != 0)
+                if (Module1.dispOp[114] != 0)
                 {
                     D7.BackColor = Color.BlanchedAlmond;
                     D7.Enabled = false;
@@ -538,7 +536,7 @@ namespace zendeRia
             if (0 != ranNum[115])
             {
                 D8.Text = ranNum[115].ToString();
-                if ((int)Module1.dispOp[115] != 0)
+                if (Module1.dispOp[115] != 0)
                 {
                     D8.BackColor = Color.BlanchedAlmond;
                     D8.Enabled = false;
@@ -552,7 +550,7 @@ namespace zendeRia
             if (0 != ranNum[116])
             {
                 D9.Text = ranNum[116].ToString();
-                if ((int)Module1.dispOp[116] != 0)
+                if (Module1.dispOp[116] != 0)
                 {
                     D9.BackColor = Color.BlanchedAlmond;
                     D9.Enabled = false;
@@ -567,7 +565,7 @@ namespace zendeRia
             if (0 != ranNum[144])
             {
                 E1.Text = ranNum[144].ToString();
-                if ((int)Module1.dispOp[144] != 0)
+                if (Module1.dispOp[144] != 0)
                 {
                     E1.BackColor = Color.BlanchedAlmond;
                     E1.Enabled = false;
@@ -581,7 +579,7 @@ namespace zendeRia
             if (0 != ranNum[145])
             {
                 E2.Text = ranNum[145].ToString();
-                if ((int)Module1.dispOp[145] != 0)
+                if (Module1.dispOp[145] != 0)
                 {
                     E2.BackColor = Color.BlanchedAlmond;
                     E2.Enabled = false;
@@ -595,7 +593,7 @@ namespace zendeRia
             if (0 != ranNum[146])
             {
                 E3.Text = ranNum[146].ToString();
-                if ((int)Module1.dispOp[146] != 0)
+                if (Module1.dispOp[146] != 0)
                 {
                     E3.BackColor = Color.BlanchedAlmond;
                     E3.Enabled = false;
@@ -609,7 +607,7 @@ namespace zendeRia
             if (0 != ranNum[147])
             {
                 E4.Text = ranNum[147].ToString();
-                if ((int)Module1.dispOp[147] != 0)
+                if (Module1.dispOp[147] != 0)
                 {
                     E4.BackColor = Color.BlanchedAlmond;
                     E4.Enabled = false;
@@ -623,7 +621,7 @@ namespace zendeRia
             if (0 != ranNum[148])
             {
                 E5.Text = ranNum[148].ToString();
-                if ((int)Module1.dispOp[148] != 0)
+                if (Module1.dispOp[148] != 0)
                 {
                     E5.BackColor = Color.BlanchedAlmond;
                     E5.Enabled = false;
@@ -637,7 +635,7 @@ namespace zendeRia
             if (0 != ranNum[149])
             {
                 E6.Text = ranNum[149].ToString();
-                if ((int)Module1.dispOp[149] != 0)
+                if (Module1.dispOp[149] != 0)
                 {
                     E6.BackColor = Color.BlanchedAlmond;
                     E6.Enabled = false;
@@ -651,7 +649,7 @@ namespace zendeRia
             if (0 != ranNum[150])
             {
                 E7.Text = ranNum[150].ToString();
-                if ((int)Module1.dispOp[150] != 0)
+                if (Module1.dispOp[150] != 0)
                 {
                     E7.BackColor = Color.BlanchedAlmond;
                     E7.Enabled = false;
@@ -665,7 +663,7 @@ namespace zendeRia
             if (0 != ranNum[151])
             {
                 E8.Text = ranNum[151].ToString();
-                if ((int)Module1.dispOp[151] != 0)
+                if (Module1.dispOp[151] != 0)
                 {
                     E8.BackColor = Color.BlanchedAlmond;
                     E8.Enabled = false;
@@ -679,7 +677,7 @@ namespace zendeRia
             if (0 != ranNum[152])
             {
                 E9.Text = ranNum[152].ToString();
-                if ((int)Module1.dispOp[152] != 0)
+                if (Module1.dispOp[152] != 0)
                 {
                     E9.BackColor = Color.BlanchedAlmond;
                     E9.Enabled = false;
@@ -694,7 +692,7 @@ namespace zendeRia
             if (0 != ranNum[180])
             {
                 F1.Text = ranNum[180].ToString();
-                if ((int)Module1.dispOp[180] != 0)
+                if (Module1.dispOp[180] != 0)
                 {
                     F1.BackColor = Color.BlanchedAlmond;
                     F1.Enabled = false;
@@ -708,7 +706,7 @@ namespace zendeRia
             if (0 != ranNum[181])
             {
                 F2.Text = ranNum[181].ToString();
-                if ((int)Module1.dispOp[181] != 0)
+                if (Module1.dispOp[181] != 0)
                 {
                     F2.BackColor = Color.BlanchedAlmond;
                     F2.Enabled = false;
@@ -722,7 +720,7 @@ namespace zendeRia
             if (0 != ranNum[182])
             {
                 F3.Text = ranNum[182].ToString();
-                if ((int)Module1.dispOp[182] != 0)
+                if (Module1.dispOp[182] != 0)
                 {
                     F3.BackColor = Color.BlanchedAlmond;
                     F3.Enabled = false;
@@ -736,7 +734,7 @@ namespace zendeRia
             if (0 != ranNum[183])
             {
                 F4.Text = ranNum[183].ToString();
-                if ((int)Module1.dispOp[183] != 0)
+                if (Module1.dispOp[183] != 0)
                 {
                     F4.BackColor = Color.BlanchedAlmond;
                     F4.Enabled = false;
@@ -750,7 +748,7 @@ namespace zendeRia
             if (0 != ranNum[184])
             {
                 F5.Text = ranNum[184].ToString();
-                if ((int)Module1.dispOp[184] != 0)
+                if (Module1.dispOp[184] != 0)
                 {
                     F5.BackColor = Color.BlanchedAlmond;
                     F5.Enabled = false;
@@ -764,7 +762,7 @@ namespace zendeRia
             if (0 != ranNum[185])
             {
                 F6.Text = ranNum[185].ToString();
-                if ((int)Module1.dispOp[185] != 0)
+                if (Module1.dispOp[185] != 0)
                 {
                     F6.BackColor = Color.BlanchedAlmond;
                     F6.Enabled = false;
@@ -778,7 +776,7 @@ namespace zendeRia
             if (0 != ranNum[186])
             {
                 F7.Text = ranNum[186].ToString();
-                if ((int)Module1.dispOp[186] != 0)
+                if (Module1.dispOp[186] != 0)
                 {
                     F7.BackColor = Color.BlanchedAlmond;
                     F7.Enabled = false;
@@ -792,7 +790,7 @@ namespace zendeRia
             if (0 != ranNum[187])
             {
                 F8.Text = ranNum[187].ToString();
-                if ((int)Module1.dispOp[187] != 0)
+                if (Module1.dispOp[187] != 0)
                 {
                     F8.BackColor = Color.BlanchedAlmond;
                     F8.Enabled = false;
@@ -806,7 +804,7 @@ namespace zendeRia
             if (0 != ranNum[188])
             {
                 F9.Text = ranNum[188].ToString();
-                if ((int)Module1.dispOp[188] != 0)
+                if (Module1.dispOp[188] != 0)
                 {
                     F9.BackColor = Color.BlanchedAlmond;
                     F9.Enabled = false;
@@ -821,7 +819,7 @@ namespace zendeRia
             if (0 != ranNum[216])
             {
                 G1.Text = ranNum[216].ToString();
-                if ((int)Module1.dispOp[216] != 0)
+                if (Module1.dispOp[216] != 0)
                 {
                     G1.BackColor = Color.BlanchedAlmond;
                     G1.Enabled = false;
@@ -835,7 +833,7 @@ namespace zendeRia
             if (0 != ranNum[217])
             {
                 G2.Text = ranNum[217].ToString();
-                if ((int)Module1.dispOp[217] != 0)
+                if (Module1.dispOp[217] != 0)
                 {
                     G2.BackColor = Color.BlanchedAlmond;
                     G2.Enabled = false;
@@ -849,7 +847,7 @@ namespace zendeRia
             if (0 != ranNum[218])
             {
                 G3.Text = ranNum[218].ToString();
-                if ((int)Module1.dispOp[218] != 0)
+                if (Module1.dispOp[218] != 0)
                 {
                     G3.BackColor = Color.BlanchedAlmond;
                     G3.Enabled = false;
@@ -863,7 +861,7 @@ namespace zendeRia
             if (0 != ranNum[219])
             {
                 G4.Text = ranNum[219].ToString();
-                if ((int)Module1.dispOp[219] != 0)
+                if (Module1.dispOp[219] != 0)
                 {
                     G4.BackColor = Color.BlanchedAlmond;
                     G4.Enabled = false;
@@ -877,7 +875,7 @@ namespace zendeRia
             if (0 != ranNum[220])
             {
                 G5.Text = ranNum[220].ToString();
-                if ((int)Module1.dispOp[220] != 0)
+                if (Module1.dispOp[220] != 0)
                 {
                     G5.BackColor = Color.BlanchedAlmond;
                     G5.Enabled = false;
@@ -891,7 +889,7 @@ namespace zendeRia
             if (0 != ranNum[221])
             {
                 G6.Text = ranNum[221].ToString();
-                if ((int)Module1.dispOp[221] != 0)
+                if (Module1.dispOp[221] != 0)
                 {
                     G6.BackColor = Color.BlanchedAlmond;
                     G6.Enabled = false;
@@ -905,7 +903,7 @@ namespace zendeRia
             if (0 != ranNum[222])
             {
                 G7.Text = ranNum[222].ToString();
-                if ((int)Module1.dispOp[222] != 0)
+                if (Module1.dispOp[222] != 0)
                 {
                     G7.BackColor = Color.BlanchedAlmond;
                     G7.Enabled = false;
@@ -919,7 +917,7 @@ namespace zendeRia
             if (0 != ranNum[223])
             {
                 G8.Text = ranNum[223].ToString();
-                if ((int)Module1.dispOp[223] != 0)
+                if (Module1.dispOp[223] != 0)
                 {
                     G8.BackColor = Color.BlanchedAlmond;
                     G8.Enabled = false;
@@ -933,7 +931,7 @@ namespace zendeRia
             if (0 != ranNum[224])
             {
                 G9.Text = ranNum[224].ToString();
-                if ((int)Module1.dispOp[224] != 0)
+                if (Module1.dispOp[224] != 0)
                 {
                     G9.BackColor = Color.BlanchedAlmond;
                     G9.Enabled = false;
@@ -948,7 +946,7 @@ namespace zendeRia
             if (0 != ranNum[252])
             {
                 H1.Text = ranNum[252].ToString();
-                if ((int)Module1.dispOp[252] != 0)
+                if (Module1.dispOp[252] != 0)
                 {
                     H1.BackColor = Color.BlanchedAlmond;
                     H1.Enabled = false;
@@ -962,7 +960,7 @@ namespace zendeRia
             if (0 != ranNum[253])
             {
                 H2.Text = ranNum[253].ToString();
-                if ((int)Module1.dispOp[253] != 0)
+                if (Module1.dispOp[253] != 0)
                 {
                     H2.BackColor = Color.BlanchedAlmond;
                     H2.Enabled = false;
@@ -976,7 +974,7 @@ namespace zendeRia
             if (0 != ranNum[254])
             {
                 H3.Text = ranNum[254].ToString();
-                if ((int)Module1.dispOp[254] != 0)
+                if (Module1.dispOp[254] != 0)
                 {
                     H3.BackColor = Color.BlanchedAlmond;
                     H3.Enabled = false;
@@ -990,7 +988,7 @@ namespace zendeRia
             if (0 != ranNum[255])
             {
                 H4.Text = ranNum[255].ToString();
-                if ((int)Module1.dispOp[255] != 0)
+                if (Module1.dispOp[255] != 0)
                 {
                     H4.BackColor = Color.BlanchedAlmond;
                     H4.Enabled = false;
@@ -1004,7 +1002,7 @@ namespace zendeRia
             if (0 != ranNum[256])
             {
                 H5.Text = ranNum[256].ToString();
-                if ((int)Module1.dispOp[256] != 0)
+                if (Module1.dispOp[256] != 0)
                 {
                     H5.BackColor = Color.BlanchedAlmond;
                     H5.Enabled = false;
@@ -1018,7 +1016,7 @@ namespace zendeRia
             if (0 != ranNum[257])
             {
                 H6.Text = ranNum[257].ToString();
-                if ((int)Module1.dispOp[257] != 0)
+                if (Module1.dispOp[257] != 0)
                 {
                     H6.BackColor = Color.BlanchedAlmond;
                     H6.Enabled = false;
@@ -1032,7 +1030,7 @@ namespace zendeRia
             if (0 != ranNum[258])
             {
                 H7.Text = ranNum[258].ToString();
-                if ((int)Module1.dispOp[258] != 0)
+                if (Module1.dispOp[258] != 0)
                 {
                     H7.BackColor = Color.BlanchedAlmond;
                     H7.Enabled = false;
@@ -1046,7 +1044,7 @@ namespace zendeRia
             if (0 != ranNum[259])
             {
                 H8.Text = ranNum[259].ToString();
-                if ((int)Module1.dispOp[259] != 0)
+                if (Module1.dispOp[259] != 0)
                 {
                     H8.BackColor = Color.BlanchedAlmond;
                     H8.Enabled = false;
@@ -1060,7 +1058,7 @@ namespace zendeRia
             if (0 != ranNum[260])
             {
                 H9.Text = ranNum[260].ToString();
-                if ((int)Module1.dispOp[260] != 0)
+                if (Module1.dispOp[260] != 0)
                 {
                     H9.BackColor = Color.BlanchedAlmond;
                     H9.Enabled = false;
@@ -1074,7 +1072,7 @@ namespace zendeRia
             if (0 != ranNum[288])
             {
                 I1.Text = ranNum[288].ToString();
-                if ((int)Module1.dispOp[288] != 0)
+                if (Module1.dispOp[288] != 0)
                 {
                     I1.BackColor = Color.BlanchedAlmond;
                     I1.Enabled = false;
@@ -1088,7 +1086,7 @@ namespace zendeRia
             if (0 != ranNum[289])
             {
                 I2.Text = ranNum[289].ToString();
-                if ((int)Module1.dispOp[289] != 0)
+                if (Module1.dispOp[289] != 0)
                 {
                     I2.BackColor = Color.BlanchedAlmond;
                     I2.Enabled = false;
@@ -1102,7 +1100,7 @@ namespace zendeRia
             if (0 != ranNum[290])
             {
                 I3.Text = ranNum[290].ToString();
-                if ((int)Module1.dispOp[290] != 0)
+                if (Module1.dispOp[290] != 0)
                 {
                     I3.BackColor = Color.BlanchedAlmond;
                     I3.Enabled = false;
@@ -1116,7 +1114,7 @@ namespace zendeRia
             if (0 != ranNum[291])
             {
                 I4.Text = ranNum[291].ToString();
-                if ((int)Module1.dispOp[291] != 0)
+                if (Module1.dispOp[291] != 0)
                 {
                     I4.BackColor = Color.BlanchedAlmond;
                     I4.Enabled = false;
@@ -1130,7 +1128,7 @@ namespace zendeRia
             if (0 != ranNum[292])
             {
                 I5.Text = ranNum[292].ToString();
-                if ((int)Module1.dispOp[292] != 0)
+                if (Module1.dispOp[292] != 0)
                 {
                     I5.BackColor = Color.BlanchedAlmond;
                     I5.Enabled = false;
@@ -1144,7 +1142,7 @@ namespace zendeRia
             if (0 != ranNum[293])
             {
                 I6.Text = ranNum[293].ToString();
-                if ((int)Module1.dispOp[293] != 0)
+                if (Module1.dispOp[293] != 0)
                 {
                     I6.BackColor = Color.BlanchedAlmond;
                     I6.Enabled = false;
@@ -1158,7 +1156,7 @@ namespace zendeRia
             if (0 != ranNum[294])
             {
                 I7.Text = ranNum[294].ToString();
-                if ((int)Module1.dispOp[294] != 0)
+                if (Module1.dispOp[294] != 0)
                 {
                     I7.BackColor = Color.BlanchedAlmond;
                     I7.Enabled = false;
@@ -1172,7 +1170,7 @@ namespace zendeRia
             if (0 != ranNum[295])
             {
                 I8.Text = ranNum[295].ToString();
-                if ((int)Module1.dispOp[295] != 0)
+                if (Module1.dispOp[295] != 0)
                 {
                     I8.BackColor = Color.BlanchedAlmond;
                     I8.Enabled = false;
@@ -1188,7 +1186,7 @@ namespace zendeRia
             if (0 != ranNum[296])
             {
                 I9.Text = ranNum[296].ToString();
-                if ((int)Module1.dispOp[296] != 0)
+                if (Module1.dispOp[296] != 0)
                 {
                     I9.BackColor = Color.BlanchedAlmond;
                     I9.Enabled = false;
