@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    internal static double eeb, eed, eef, eeh;
+    internal static double firstInfinity, firstInfinityCopy, secondInfinity, secondInfinityCopy;
 
     /// <summary>
     /// Clue flags for Form1.dispPlaceNum, laid out like its ranNum block: 9 rows of 36 slots.
@@ -73,21 +73,22 @@ internal partial class Module1
     /// </summary>
     internal static unsafe short _LDunscale(short* pex, double* px) => _Dunscale(pex, px);
 
-    internal static void InitializeFirstInfinity() => eeb = double.PositiveInfinity;
+    internal static void InitializeFirstInfinity() => firstInfinity = double.PositiveInfinity;
 
     /// <summary>
-    /// Call after InitializeFirstInfinity; otherwise eed receives whatever eeb held before.
+    /// Call after InitializeFirstInfinity; otherwise firstInfinityCopy receives whatever
+    /// firstInfinity held before.
     /// </summary>
-    internal static void CopyFirstInfinity() => eed = eeb;
+    internal static void CopyFirstInfinity() => firstInfinityCopy = firstInfinity;
 
     internal static unsafe short _LDint(double* px, short xexp) => _Dint(px, xexp);
 
-    internal static void InitializeSecondInfinity() => eef = double.PositiveInfinity;
+    internal static void InitializeSecondInfinity() => secondInfinity = double.PositiveInfinity;
 
     /// <summary>
     /// Call after InitializeSecondInfinity for the same reason.
     /// </summary>
-    internal static void CopySecondInfinity() => eeh = eef;
+    internal static void CopySecondInfinity() => secondInfinityCopy = secondInfinity;
 
     internal static unsafe short _LDtest(double* px) => _Dtest(px);
 }

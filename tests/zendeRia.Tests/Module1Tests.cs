@@ -68,10 +68,10 @@ namespace zendeRia.Tests
         [Fact]
         public void StartUpSetsAllFourInfinities()
         {
-            Assert.Equal(double.PositiveInfinity, Module1.eeb);
-            Assert.Equal(double.PositiveInfinity, Module1.eed);
-            Assert.Equal(double.PositiveInfinity, Module1.eef);
-            Assert.Equal(double.PositiveInfinity, Module1.eeh);
+            Assert.Equal(double.PositiveInfinity, Module1.firstInfinity);
+            Assert.Equal(double.PositiveInfinity, Module1.firstInfinityCopy);
+            Assert.Equal(double.PositiveInfinity, Module1.secondInfinity);
+            Assert.Equal(double.PositiveInfinity, Module1.secondInfinityCopy);
         }
     }
 }
