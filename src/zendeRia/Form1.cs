@@ -1,7 +1,5 @@
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
-using System.IO.Compression;
 using System.Windows.Forms;
 
 namespace zendeRia
